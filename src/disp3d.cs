@@ -393,7 +393,6 @@ namespace carfactory
 
 
 
-		public event PropertyChangedEventHandler PropertyChanged;
 
 
 		protected void OnPropertyChanged(string propertyName)

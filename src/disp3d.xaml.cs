@@ -56,6 +56,94 @@ namespace carfactory {
         private bool _contentLoaded;
 
         /// <summary>
+        /// Stands in for the factory's 3D art, which is not in the source: each named part that the
+        /// code uses gets a blank placeholder of its own type (an empty group, or a model with no mesh
+        /// and a material of its own), so the view builds its scene and follows the state unseen.
+        /// </summary>
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            this.__AllModelsGroup = new System.Windows.Media.Media3D.Model3DGroup();
+            this.Content = this.__AllModelsGroup;
+            this.__AllModelsGroup.Children.Add(this.hjmB = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.Group010 = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.robotcyli0 = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.Group014 = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.robotcyli2 = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.hjmF = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.Group011 = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.robotcylin = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.Group013 = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.robotcyli1 = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.lager = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.hiss = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.Box070_hiss = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box071_hiss = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box130 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box131 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.probot = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.diod002 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.diod003 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.diod004 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.diod005 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.diod006 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.diod01 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.propp_01 = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.propp_02 = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.Box147 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Cylinde262 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Cylinde263 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Cylinde264 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Cylinde265 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.chassi_01 = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.Sphere001 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere002 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere003 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere004 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere005 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere006 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere007 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere008 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box070 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box071 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box073 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box074 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box075 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box077 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box078 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box079 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box081 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box083 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.billyft = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.Box093 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box089 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box090 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box096 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.motor_01 = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.motor_02 = new System.Windows.Media.Media3D.Model3DGroup());
+            this.__AllModelsGroup.Children.Add(this.Box117 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Box118 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere015 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere016 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere017 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere018 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere019 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere020 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere021 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere022 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere023 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Sphere024 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+            this.__AllModelsGroup.Children.Add(this.Bil_01 = new System.Windows.Media.Media3D.Model3DGroup());
+            this.Bil_01.Children.Add(this.Box022 = new System.Windows.Media.Media3D.GeometryModel3D(null, new System.Windows.Media.Media3D.DiffuseMaterial()));
+        }
+
+        void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target) {
+            this._contentLoaded = true;
+        }
+
+        /// <summary>
         /// This is the INotifyPropertyChanged contract for bindings. Nothing in this file raises
         /// it, so a binding updates only where code elsewhere invokes it.
         /// </summary>
