@@ -89,15 +89,18 @@ namespace carfactory
                 {
                     res.Children.Add(copySetColor(ch, C, E, S, filter));
                 }
+                res.Transform = src.Transform;
                 return res;
             }
             else if (src is GeometryModel3D)
             {
                 GeometryModel3D gsrc = (GeometryModel3D)src;
                 GeometryModel3D gres = new GeometryModel3D();
-                // The geometry is shared by reference with the source, not copied; only the
-                // material tree is new.
+                // The geometry, transform and back material are shared by reference with the
+                // source, not copied; only the material tree is new.
                 gres.Geometry = gsrc.Geometry;
+                gres.Transform = gsrc.Transform;
+                gres.BackMaterial = gsrc.BackMaterial;
                 MaterialGroup matGroup = new MaterialGroup();
                 // Without a filter, every part is recoloured. With a filter, only parts with a
                 // solid diffuse brush of exactly the filter colour are recoloured, and all others
