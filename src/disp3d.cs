@@ -153,13 +153,13 @@ namespace carfactory
 			Group013.Transform = new RotateTransform3D(rot0, 186, 0, 595);
 			BindingOperations.SetBinding(rot0, AxisAngleRotation3D.AngleProperty, GetSimBind("state.hjulMontVridPos[0]"));
 			
-			AxisAngleRotation3D rot2 = new AxisAngleRotation3D(new Vector3D(0, 1, 0), 0);
-			Group011.Transform = new RotateTransform3D(rot2, 5, 0, 595);
-			BindingOperations.SetBinding(rot2, AxisAngleRotation3D.AngleProperty, GetSimBind("state.hjulMontVridPos[1]"));
-
 			AxisAngleRotation3D rot1 = new AxisAngleRotation3D(new Vector3D(0, 1, 0), 0);
-			Group014.Transform = new RotateTransform3D(rot1, 186, 0, 486);
-			BindingOperations.SetBinding(rot1, AxisAngleRotation3D.AngleProperty, GetSimBind("state.hjulMontVridPos[2]"));
+			Group011.Transform = new RotateTransform3D(rot1, 5, 0, 595);
+			BindingOperations.SetBinding(rot1, AxisAngleRotation3D.AngleProperty, GetSimBind("state.hjulMontVridPos[1]"));
+
+			AxisAngleRotation3D rot2 = new AxisAngleRotation3D(new Vector3D(0, 1, 0), 0);
+			Group014.Transform = new RotateTransform3D(rot2, 186, 0, 486);
+			BindingOperations.SetBinding(rot2, AxisAngleRotation3D.AngleProperty, GetSimBind("state.hjulMontVridPos[2]"));
 
 			AxisAngleRotation3D rot3 = new AxisAngleRotation3D(new Vector3D(0, -1, 0), 0);
 			Group010.Transform = new RotateTransform3D(rot3, 5, 0, 486);
